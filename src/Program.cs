@@ -16,7 +16,7 @@ class Program
         while (true)
         {
             Console.WriteLine("\nGeben Sie einen Wochentag ein oder 'Ende' zum Beenden:");
-            t = Console.ReadLine();
+            t = Console.ReadLine() ?? "Ende";
 
             // Comparison is ordinal and case-sensitive, so "ende" or " Ende" falls through to the
             // weekday check and is rejected as an invalid day.
@@ -26,8 +26,6 @@ class Program
                 break;
             }
 
-            // If the input stream ends, ReadLine returns null, which fails every comparison here,
-            // so the loop keeps printing this message without stopping.
             if (t != "Montag" && t != "Dienstag" && t != "Mittwoch" && t != "Donnerstag" && t != "Freitag" && t != "Samstag" && t != "Sonntag")
             {
                 Console.WriteLine("Ungültiger Tag! Bitte erneut versuchen.");

@@ -62,4 +62,13 @@ public class ProgramTests
         Assert.EndsWith("Programm wird beendet...\n", output);
         Assert.Equal(0, exitCode);
     }
+
+    [Fact]
+    public void EndOfInputStopsTheProgram()
+    {
+        var (output, exitCode) = Run("Dienstag", "Mittag", "Donnerstag");
+        Assert.Contains("Dienstag Mittag: Windig und frisch.", output);
+        Assert.EndsWith("Programm wird beendet...\n", output);
+        Assert.Equal(0, exitCode);
+    }
 }
