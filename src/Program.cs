@@ -8,105 +8,105 @@ class Program
     /// </summary>
     static void Main(string[] args)
     {
-        string t = "";
-        string d = "";
+        string weekday = "";
+        string timeOfDay = "";
 
         Console.WriteLine("Wetterbericht-Generator");
 
         while (true)
         {
             Console.WriteLine("\nGeben Sie einen Wochentag ein oder 'Ende' zum Beenden:");
-            t = Console.ReadLine() ?? "Ende";
+            weekday = Console.ReadLine() ?? "Ende";
 
             // Comparison is ordinal and case-sensitive, so "ende" or " Ende" falls through to the
             // weekday check and is rejected as an invalid day.
-            if (t == "Ende")
+            if (weekday == "Ende")
             {
                 Console.WriteLine("Programm wird beendet...");
                 break;
             }
 
-            if (t != "Montag" && t != "Dienstag" && t != "Mittwoch" && t != "Donnerstag" && t != "Freitag" && t != "Samstag" && t != "Sonntag")
+            if (weekday != "Montag" && weekday != "Dienstag" && weekday != "Mittwoch" && weekday != "Donnerstag" && weekday != "Freitag" && weekday != "Samstag" && weekday != "Sonntag")
             {
                 Console.WriteLine("Ungültiger Tag! Bitte erneut versuchen.");
                 continue;
             }
 
             Console.WriteLine("Geben Sie eine Tageszeit ein (Morgen, Vormittag, Mittag, Nachmittag, Abend):");
-            d = Console.ReadLine();
+            timeOfDay = Console.ReadLine();
 
             // A bad time of day restarts from the weekday prompt; the already accepted day is not
             // kept.
-            if (d != "Morgen" && d != "Vormittag" && d != "Mittag" && d != "Nachmittag" && d != "Abend")
+            if (timeOfDay != "Morgen" && timeOfDay != "Vormittag" && timeOfDay != "Mittag" && timeOfDay != "Nachmittag" && timeOfDay != "Abend")
             {
                 Console.WriteLine("Ungültige Tageszeit! Bitte erneut versuchen.");
                 continue;
             }
 
-            // Both checks above guarantee exactly one branch and one assignment below, so b is
+            // Both checks above guarantee exactly one branch and one assignment below, so forecast is
             // never left empty when printed.
-            string b = "";
+            string forecast = "";
 
-            if (t == "Montag")
+            if (weekday == "Montag")
             {
-                if (d == "Morgen") b = "Kühl und bewölkt.";
-                if (d == "Vormittag") b = "Sonnig und warm.";
-                if (d == "Mittag") b = "Heiß und sonnig.";
-                if (d == "Nachmittag") b = "Ein paar Wolken.";
-                if (d == "Abend") b = "Klarer Himmel.";
+                if (timeOfDay == "Morgen") forecast = "Kühl und bewölkt.";
+                if (timeOfDay == "Vormittag") forecast = "Sonnig und warm.";
+                if (timeOfDay == "Mittag") forecast = "Heiß und sonnig.";
+                if (timeOfDay == "Nachmittag") forecast = "Ein paar Wolken.";
+                if (timeOfDay == "Abend") forecast = "Klarer Himmel.";
             }
-            else if (t == "Dienstag")
+            else if (weekday == "Dienstag")
             {
-                if (d == "Morgen") b = "Leichter Regen.";
-                if (d == "Vormittag") b = "Bewölkt.";
-                if (d == "Mittag") b = "Windig und frisch.";
-                if (d == "Nachmittag") b = "Sonne und Wolken.";
-                if (d == "Abend") b = "Kühl und ruhig.";
+                if (timeOfDay == "Morgen") forecast = "Leichter Regen.";
+                if (timeOfDay == "Vormittag") forecast = "Bewölkt.";
+                if (timeOfDay == "Mittag") forecast = "Windig und frisch.";
+                if (timeOfDay == "Nachmittag") forecast = "Sonne und Wolken.";
+                if (timeOfDay == "Abend") forecast = "Kühl und ruhig.";
             }
-            else if (t == "Mittwoch")
+            else if (weekday == "Mittwoch")
             {
-                if (d == "Morgen") b = "Nebel.";
-                if (d == "Vormittag") b = "Nebel löst sich auf.";
-                if (d == "Mittag") b = "Warm und freundlich.";
-                if (d == "Nachmittag") b = "Schwacher Wind.";
-                if (d == "Abend") b = "Klar und kalt.";
+                if (timeOfDay == "Morgen") forecast = "Nebel.";
+                if (timeOfDay == "Vormittag") forecast = "Nebel löst sich auf.";
+                if (timeOfDay == "Mittag") forecast = "Warm und freundlich.";
+                if (timeOfDay == "Nachmittag") forecast = "Schwacher Wind.";
+                if (timeOfDay == "Abend") forecast = "Klar und kalt.";
             }
-            else if (t == "Donnerstag")
+            else if (weekday == "Donnerstag")
             {
-                if (d == "Morgen") b = "Regen.";
-                if (d == "Vormittag") b = "Regenschauer.";
-                if (d == "Mittag") b = "Bewölkt.";
-                if (d == "Nachmittag") b = "Leichter Sonnenschein.";
-                if (d == "Abend") b = "Trocken und kühl.";
+                if (timeOfDay == "Morgen") forecast = "Regen.";
+                if (timeOfDay == "Vormittag") forecast = "Regenschauer.";
+                if (timeOfDay == "Mittag") forecast = "Bewölkt.";
+                if (timeOfDay == "Nachmittag") forecast = "Leichter Sonnenschein.";
+                if (timeOfDay == "Abend") forecast = "Trocken und kühl.";
             }
-            else if (t == "Freitag")
+            else if (weekday == "Freitag")
             {
-                if (d == "Morgen") b = "Sonnig.";
-                if (d == "Vormittag") b = "Warm.";
-                if (d == "Mittag") b = "Sehr warm.";
-                if (d == "Nachmittag") b = "Leichter Wind.";
-                if (d == "Abend") b = "Angenehm mild.";
+                if (timeOfDay == "Morgen") forecast = "Sonnig.";
+                if (timeOfDay == "Vormittag") forecast = "Warm.";
+                if (timeOfDay == "Mittag") forecast = "Sehr warm.";
+                if (timeOfDay == "Nachmittag") forecast = "Leichter Wind.";
+                if (timeOfDay == "Abend") forecast = "Angenehm mild.";
             }
-            else if (t == "Samstag")
+            else if (weekday == "Samstag")
             {
-                if (d == "Morgen") b = "Kühl.";
-                if (d == "Vormittag") b = "Etwas Sonne.";
-                if (d == "Mittag") b = "Schönes Wetter.";
-                if (d == "Nachmittag") b = "Sommerlich.";
-                if (d == "Abend") b = "Ruhige Luft.";
+                if (timeOfDay == "Morgen") forecast = "Kühl.";
+                if (timeOfDay == "Vormittag") forecast = "Etwas Sonne.";
+                if (timeOfDay == "Mittag") forecast = "Schönes Wetter.";
+                if (timeOfDay == "Nachmittag") forecast = "Sommerlich.";
+                if (timeOfDay == "Abend") forecast = "Ruhige Luft.";
             }
-            else if (t == "Sonntag")
+            else if (weekday == "Sonntag")
             {
-                if (d == "Morgen") b = "Bewölkt.";
-                if (d == "Vormittag") b = "Sonne kommt heraus.";
-                if (d == "Mittag") b = "Warm und angenehm.";
-                if (d == "Nachmittag") b = "Schön und sonnig.";
-                if (d == "Abend") b = "Roter Sonnenuntergang.";
+                if (timeOfDay == "Morgen") forecast = "Bewölkt.";
+                if (timeOfDay == "Vormittag") forecast = "Sonne kommt heraus.";
+                if (timeOfDay == "Mittag") forecast = "Warm und angenehm.";
+                if (timeOfDay == "Nachmittag") forecast = "Schön und sonnig.";
+                if (timeOfDay == "Abend") forecast = "Roter Sonnenuntergang.";
             }
 
             Console.WriteLine("\n Wetterbericht:");
             // Example: "Mittwoch" and "Abend" print "Mittwoch Abend: Klar und kalt.".
-            Console.WriteLine(t + " " + d + ": " + b);
+            Console.WriteLine(weekday + " " + timeOfDay + ": " + forecast);
         }
     }
 }
